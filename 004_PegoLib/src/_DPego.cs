@@ -1,0 +1,581 @@
+namespace PegoLib {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Calls on this interface go through IDispatch::Invoke by DispId, not by vtable slot. Members
+    /// can therefore be reordered or renamed without effect, but every DispId must match the
+    /// control's own type library, or calls reach the wrong member or fail.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Guid("9EB08FE1-260D-101C-AA69-0040052BC4EA")]
+    [ComImport()]
+    public interface _DPego {
+        
+        /// <summary>
+        /// PreserveSig keeps the declared return value as the method's own result rather than
+        /// treating it as an HRESULT to convert. The bool result is the control's success flag, so
+        /// callers must check it themselves.
+        /// </summary>
+        [DispId(119)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PEreinitialize();
+        
+        [DispId(120)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PEresetimage(short nXAspect, short nYAspect);
+        
+        [DispId(121)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PEInvalidate();
+        
+        [DispId(122)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PEreinitializecustoms();
+        
+        [DispId(123)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PEcopybitmaptoclipboard(short nXPixels, short nYPixels);
+        
+        [DispId(124)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PEcopybitmaptofile(short nXPixels, short nYPixels, [MarshalAs(UnmanagedType.BStr)] string szFilename);
+        
+        [DispId(125)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PEcopymetatoclipboard(short nWidth, short nHeight);
+        
+        [DispId(126)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PEcopymetatofile(short nWidth, short nHeight, [MarshalAs(UnmanagedType.BStr)] string szFilename);
+        
+        [DispId(127)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PElaunchcolordialog();
+        
+        [DispId(128)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PElaunchcustomize();
+        
+        [DispId(129)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PElaunchexport();
+        
+        [DispId(130)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PElaunchfontdialog();
+        
+        [DispId(131)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PElaunchmaximize();
+        
+        [DispId(132)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PElaunchpopupmenu(short nXPos, short nYPos);
+        
+        [DispId(133)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PElaunchprintdialog(bool bFullPage, short nWidth, short nHeight);
+        
+        [DispId(134)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        bool PElaunchtextexport(bool bToFile, [MarshalAs(UnmanagedType.BStr)] string szFilename);
+        
+        /// <summary>
+        /// A getter and setter that share a DispId form one indexed COM property. The runtime
+        /// issues a property get for the get_ form and a property put for the set_ form. Both
+        /// halves must keep the same DispId and the same index parameters.
+        /// </summary>
+        [DispId(136)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_RandomSubsetsToGraph(short index);
+        
+        /// <summary>
+        /// The value argument comes after the index arguments, as COM property puts require.
+        /// Swapping the order sends the value as the index.
+        /// </summary>
+        [DispId(136)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_RandomSubsetsToGraph(short index, short p1);
+        
+        [DispId(137)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_RandomPointsToGraph(short index);
+        
+        [DispId(137)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_RandomPointsToGraph(short index, short p1);
+        
+        [DispId(138)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_AutoStatSubsets(short index);
+        
+        [DispId(138)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_AutoStatSubsets(short index, short p1);
+        
+        [DispId(139)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_SubsetLabels(short index);
+        
+        [DispId(139)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_SubsetLabels(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [DispId(140)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_PointLabels(short index);
+        
+        [DispId(140)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_PointLabels(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        /// <summary>
+        /// OLE_COLOR is carried as a 32-bit unsigned value. Plain RGB colours are 0x00BBGGRR, so
+        /// red is 0x000000FF and not 0xFF0000.
+        /// </summary>
+        [DispId(141)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: ComAliasName("StdType.OLE_COLOR")]
+        uint get_SubsetColors(short index);
+        
+        [DispId(141)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_SubsetColors(short index, [ComAliasName("StdType.OLE_COLOR")] uint p1);
+        
+        [DispId(142)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_AltFrequencies(short index);
+        
+        [DispId(142)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_AltFrequencies(short index, short p1);
+        
+        [DispId(143)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_SubsetPointTypes(short index);
+        
+        [DispId(143)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_SubsetPointTypes(short index, short p1);
+        
+        [DispId(144)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_SubsetLineTypes(short index);
+        
+        [DispId(144)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_SubsetLineTypes(short index, short p1);
+        
+        /// <summary>
+        /// Annotation positions are doubles, so they can hold data-space coordinates rather than
+        /// pixel positions.
+        /// </summary>
+        [DispId(154)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        double get_GraphAnnotationX(short index);
+        
+        [DispId(154)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_GraphAnnotationX(short index, double p1);
+        
+        [DispId(155)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        double get_GraphAnnotationY(short index);
+        
+        [DispId(155)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_GraphAnnotationY(short index, double p1);
+        
+        [DispId(156)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_GraphAnnotationText(short index);
+        
+        [DispId(156)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_GraphAnnotationText(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [DispId(157)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        double get_XAxisAnnotation(short index);
+        
+        [DispId(157)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_XAxisAnnotation(short index, double p1);
+        
+        [DispId(158)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_XAxisAnnotationText(short index);
+        
+        [DispId(158)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_XAxisAnnotationText(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [DispId(159)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        double get_YAxisAnnotation(short index);
+        
+        [DispId(159)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_YAxisAnnotation(short index, double p1);
+        
+        [DispId(160)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_YAxisAnnotationText(short index);
+        
+        [DispId(160)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_YAxisAnnotationText(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [DispId(165)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        double get_HorzLineAnnotation(short index);
+        
+        [DispId(165)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_HorzLineAnnotation(short index, double p1);
+        
+        [DispId(166)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_HorzLineAnnotationText(short index);
+        
+        [DispId(166)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_HorzLineAnnotationText(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [DispId(167)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_HorzLineAnnotationType(short index);
+        
+        [DispId(167)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_HorzLineAnnotationType(short index, short p1);
+        
+        [DispId(168)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: ComAliasName("StdType.OLE_COLOR")]
+        uint get_HorzLineAnnotationColor(short index);
+        
+        [DispId(168)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_HorzLineAnnotationColor(short index, [ComAliasName("StdType.OLE_COLOR")] uint p1);
+        
+        [DispId(169)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        double get_VertLineAnnotation(short index);
+        
+        [DispId(169)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_VertLineAnnotation(short index, double p1);
+        
+        [DispId(170)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_VertLineAnnotationText(short index);
+        
+        [DispId(170)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_VertLineAnnotationText(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [DispId(171)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_VertLineAnnotationType(short index);
+        
+        [DispId(171)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_VertLineAnnotationType(short index, short p1);
+        
+        [DispId(172)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: ComAliasName("StdType.OLE_COLOR")]
+        uint get_VertLineAnnotationColor(short index);
+        
+        [DispId(172)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_VertLineAnnotationColor(short index, [ComAliasName("StdType.OLE_COLOR")] uint p1);
+        
+        [DispId(182)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: ComAliasName("StdType.OLE_COLOR")]
+        uint get_GraphAnnotationColor(short index);
+        
+        [DispId(182)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_GraphAnnotationColor(short index, [ComAliasName("StdType.OLE_COLOR")] uint p1);
+        
+        [DispId(183)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: ComAliasName("StdType.OLE_COLOR")]
+        uint get_XAxisAnnotationColor(short index);
+        
+        [DispId(183)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_XAxisAnnotationColor(short index, [ComAliasName("StdType.OLE_COLOR")] uint p1);
+        
+        [DispId(184)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: ComAliasName("StdType.OLE_COLOR")]
+        uint get_YAxisAnnotationColor(short index);
+        
+        [DispId(184)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_YAxisAnnotationColor(short index, [ComAliasName("StdType.OLE_COLOR")] uint p1);
+        
+        [DispId(187)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_GraphAnnotationType(short index);
+        
+        [DispId(187)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_GraphAnnotationType(short index, short p1);
+        
+        [DispId(188)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_SubsetsToLegend(short index);
+        
+        [DispId(188)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_SubsetsToLegend(short index, short p1);
+        
+        [DispId(189)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_LegendAnnotationType(short index);
+        
+        [DispId(189)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_LegendAnnotationType(short index, short p1);
+        
+        [DispId(190)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_LegendAnnotationText(short index);
+        
+        [DispId(190)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_LegendAnnotationText(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [DispId(191)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: ComAliasName("StdType.OLE_COLOR")]
+        uint get_LegendAnnotationColor(short index);
+        
+        [DispId(191)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_LegendAnnotationColor(short index, [ComAliasName("StdType.OLE_COLOR")] uint p1);
+        
+        /// <summary>
+        /// This property takes two indices, subset then point, so each point can carry its own
+        /// colour. All three members of the pair must list the indices in the same order.
+        /// </summary>
+        [DispId(203)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: ComAliasName("StdType.OLE_COLOR")]
+        uint get_PointColors(short subsetindex, short pointindex);
+        
+        [DispId(203)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_PointColors(short subsetindex, short pointindex, [ComAliasName("StdType.OLE_COLOR")] uint p2);
+        
+        /// <summary>
+        /// Index values are shorts on both get and set. Reading with an index the control does not
+        /// hold is handled inside the control, not here.
+        /// </summary>
+        [DispId(204)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_MultiAxesSubsets(short index);
+        
+        [DispId(204)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_MultiAxesSubsets(short index, short p1);
+        
+        [DispId(205)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_GraphAnnotationAxis(short index);
+        
+        [DispId(205)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_GraphAnnotationAxis(short index, short p1);
+        
+        [DispId(206)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_HorzLineAnnotationAxis(short index);
+        
+        [DispId(206)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_HorzLineAnnotationAxis(short index, short p1);
+        
+        /// <summary>
+        /// This property is a float, not a double, so values set here lose precision beyond single
+        /// precision.
+        /// </summary>
+        [DispId(207)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        float get_MultiAxesProportions(short index);
+        
+        [DispId(207)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_MultiAxesProportions(short index, float p1);
+        
+        [DispId(208)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_LegendAnnotationAxis(short index);
+        
+        [DispId(208)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_LegendAnnotationAxis(short index, short p1);
+        
+        [DispId(215)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_MultiSubTitles(short index);
+        
+        [DispId(215)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_MultiSubTitles(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [DispId(216)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_MultiBottomTitles(short index);
+        
+        [DispId(216)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_MultiBottomTitles(short index, [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        /// <summary>
+        /// Indexed by subset and then point like PointColors. Because each index is a short, at
+        /// most 32767 subsets or points can be addressed through this member.
+        /// </summary>
+        [DispId(237)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        double get_YDataII(short subsetindex, short pointindex);
+        
+        [DispId(237)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_YDataII(short subsetindex, short pointindex, double p2);
+        
+        [DispId(244)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        short get_OverlapMultiAxes(short index);
+        
+        [DispId(244)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_OverlapMultiAxes(short index, short p1);
+        
+        /// <summary>
+        /// DispId -552 is the standard DISPID_ABOUTBOX, which ActiveX controls use for their about
+        /// dialog. It must stay negative to match that reserved id.
+        /// </summary>
+        [DispId(-552)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void AboutBox();
+    }
+}
