@@ -379,41 +379,41 @@ namespace AxPegoLib {
         
         /// <summary>
         /// Each Raise method forwards sender and e unchanged. The null check turns a call made
-        /// while a is still null into a no-op.
+        /// while the event's field is still null into a no-op.
         /// </summary>
         internal void RaiseOnMouseUpEvent(object sender, _DPegoEvents_MouseUpEvent e) {
-            if ((a != null)) {
-                a(sender, e);
+            if ((_MouseUpEvent != null)) {
+                _MouseUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseMoveEvent(object sender, _DPegoEvents_MouseMoveEvent e) {
-            if ((b != null)) {
-                b(sender, e);
+            if ((_MouseMoveEvent != null)) {
+                _MouseMoveEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseDownEvent(object sender, _DPegoEvents_MouseDownEvent e) {
-            if ((c != null)) {
-                c(sender, e);
+            if ((_MouseDownEvent != null)) {
+                _MouseDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnKeyUpEvent(object sender, _DPegoEvents_KeyUpEvent e) {
-            if ((d != null)) {
-                d(sender, e);
+            if ((_KeyUpEvent != null)) {
+                _KeyUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnKeyPressEvent(object sender, _DPegoEvents_KeyPressEvent e) {
-            if ((f != null)) {
-                f(sender, e);
+            if ((_KeyPressEvent != null)) {
+                _KeyPressEvent(sender, e);
             }
         }
         
         internal void RaiseOnKeyDownEvent(object sender, _DPegoEvents_KeyDownEvent e) {
-            if ((g != null)) {
-                g(sender, e);
+            if ((_KeyDownEvent != null)) {
+                _KeyDownEvent(sender, e);
             }
         }
         
@@ -422,116 +422,116 @@ namespace AxPegoLib {
         /// plain EventArgs, so their handlers receive no position or index.
         /// </summary>
         internal void RaiseOnDblClick(object sender, System.EventArgs e) {
-            if ((h != null)) {
-                h(sender, e);
+            if ((_DblClickEvent != null)) {
+                _DblClickEvent(sender, e);
             }
         }
         
         internal void RaiseOnClickEvent(object sender, System.EventArgs e) {
-            if ((i != null)) {
-                i(sender, e);
+            if ((_ClickEvent != null)) {
+                _ClickEvent(sender, e);
             }
         }
         
         internal void RaiseOnPreCursorMove(object sender, System.EventArgs e) {
-            if ((j != null)) {
-                j(sender, e);
+            if ((_PreCursorMoveEvent != null)) {
+                _PreCursorMoveEvent(sender, e);
             }
         }
         
         internal void RaiseOnHorzScroll(object sender, _DPegoEvents_HorzScrollEvent e) {
-            if ((k != null)) {
-                k(sender, e);
+            if ((_HorzScrollEvent != null)) {
+                _HorzScrollEvent(sender, e);
             }
         }
         
         internal void RaiseOnZoomOut(object sender, System.EventArgs e) {
-            if ((l != null)) {
-                l(sender, e);
+            if ((_ZoomOutEvent != null)) {
+                _ZoomOutEvent(sender, e);
             }
         }
         
         internal void RaiseOnZoomIn(object sender, System.EventArgs e) {
-            if ((m != null)) {
-                m(sender, e);
+            if ((_ZoomInEvent != null)) {
+                _ZoomInEvent(sender, e);
             }
         }
         
         internal void RaiseOnVertLineAnnotHotSpot(object sender, _DPegoEvents_VertLineAnnotHotSpotEvent e) {
-            if ((n != null)) {
-                n(sender, e);
+            if ((_VertLineAnnotHotSpotEvent != null)) {
+                _VertLineAnnotHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnHorzLineAnnotHotSpot(object sender, _DPegoEvents_HorzLineAnnotHotSpotEvent e) {
-            if ((o != null)) {
-                o(sender, e);
+            if ((_HorzLineAnnotHotSpotEvent != null)) {
+                _HorzLineAnnotHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnYAxisAnnotHotSpot(object sender, _DPegoEvents_YAxisAnnotHotSpotEvent e) {
-            if ((p != null)) {
-                p(sender, e);
+            if ((_YAxisAnnotHotSpotEvent != null)) {
+                _YAxisAnnotHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnXAxisAnnotHotSpot(object sender, _DPegoEvents_XAxisAnnotHotSpotEvent e) {
-            if ((q != null)) {
-                q(sender, e);
+            if ((_XAxisAnnotHotSpotEvent != null)) {
+                _XAxisAnnotHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnGraphAnnotHotSpot(object sender, _DPegoEvents_GraphAnnotHotSpotEvent e) {
-            if ((r != null)) {
-                r(sender, e);
+            if ((_GraphAnnotHotSpotEvent != null)) {
+                _GraphAnnotHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnCursorMoved(object sender, System.EventArgs e) {
-            if ((s != null)) {
-                s(sender, e);
+            if ((_CursorMovedEvent != null)) {
+                _CursorMovedEvent(sender, e);
             }
         }
         
         internal void RaiseOnDataHotSpot(object sender, _DPegoEvents_DataHotSpotEvent e) {
-            if ((t != null)) {
-                t(sender, e);
+            if ((_DataHotSpotEvent != null)) {
+                _DataHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnTableHotSpot(object sender, _DPegoEvents_TableHotSpotEvent e) {
-            if ((u != null)) {
-                u(sender, e);
+            if ((_TableHotSpotEvent != null)) {
+                _TableHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnGraphHotSpot(object sender, _DPegoEvents_GraphHotSpotEvent e) {
-            if ((v != null)) {
-                v(sender, e);
+            if ((_GraphHotSpotEvent != null)) {
+                _GraphHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnPointHotSpot(object sender, _DPegoEvents_PointHotSpotEvent e) {
-            if ((w != null)) {
-                w(sender, e);
+            if ((_PointHotSpotEvent != null)) {
+                _PointHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnSubsetHotSpot(object sender, _DPegoEvents_SubsetHotSpotEvent e) {
-            if ((z != null)) {
-                z(sender, e);
+            if ((_SubsetHotSpotEvent != null)) {
+                _SubsetHotSpotEvent(sender, e);
             }
         }
         
         internal void RaiseOnParamUpdate(object sender, System.EventArgs e) {
-            if ((aa != null)) {
-                aa(sender, e);
+            if ((_ParamUpdateEvent != null)) {
+                _ParamUpdateEvent(sender, e);
             }
         }
         
         internal void RaiseOnVertScroll(object sender, _DPegoEvents_VertScrollEvent e) {
-            if ((ab != null)) {
-                ab(sender, e);
+            if ((_VertScrollEvent != null)) {
+                _VertScrollEvent(sender, e);
             }
         }
     }

@@ -23,14 +23,14 @@ namespace AxPegoLib {
                 // Combining appends to the invocation list. Adding the same handler twice keeps it
                 // in the list twice, so it runs twice per raise, and handlers run in the order
                 // they were added.
-                this.c += value;
+                this._MouseDownEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
                 // Removal takes out only the last matching occurrence. Removing a handler that was
                 // never added, or removing from an empty list, changes nothing and throws nothing.
                 // Removing the final handler leaves the stored value null.
-                this.c -= value;
+                this._MouseDownEvent -= value;
             }
         }
         
@@ -43,33 +43,33 @@ namespace AxPegoLib {
         public event _DPegoEvents_KeyUpEventHandler KeyUpEvent {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.d += value;
+                this._KeyUpEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.d -= value;
+                this._KeyUpEvent -= value;
             }
         }
         
         public event _DPegoEvents_KeyPressEventHandler KeyPressEvent {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.f += value;
+                this._KeyPressEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.f -= value;
+                this._KeyPressEvent -= value;
             }
         }
         
         public event _DPegoEvents_KeyDownEventHandler KeyDownEvent {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.g += value;
+                this._KeyDownEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.g -= value;
+                this._KeyDownEvent -= value;
             }
         }
         
@@ -80,209 +80,209 @@ namespace AxPegoLib {
         public event EventHandler DblClick {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.h += value;
+                this._DblClickEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.h -= value;
+                this._DblClickEvent -= value;
             }
         }
         
         public event EventHandler ClickEvent {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.i += value;
+                this._ClickEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.i -= value;
+                this._ClickEvent -= value;
             }
         }
         
         public event EventHandler PreCursorMove {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.j += value;
+                this._PreCursorMoveEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.j -= value;
+                this._PreCursorMoveEvent -= value;
             }
         }
         
         public event _DPegoEvents_HorzScrollEventHandler HorzScroll {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.k += value;
+                this._HorzScrollEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.k -= value;
+                this._HorzScrollEvent -= value;
             }
         }
         
         public event EventHandler ZoomOut {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.l += value;
+                this._ZoomOutEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.l -= value;
+                this._ZoomOutEvent -= value;
             }
         }
         
         public event EventHandler ZoomIn {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.m += value;
+                this._ZoomInEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.m -= value;
+                this._ZoomInEvent -= value;
             }
         }
         
         public event _DPegoEvents_VertLineAnnotHotSpotEventHandler VertLineAnnotHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.n += value;
+                this._VertLineAnnotHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.n -= value;
+                this._VertLineAnnotHotSpotEvent -= value;
             }
         }
         
         public event _DPegoEvents_HorzLineAnnotHotSpotEventHandler HorzLineAnnotHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.o += value;
+                this._HorzLineAnnotHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.o -= value;
+                this._HorzLineAnnotHotSpotEvent -= value;
             }
         }
         
         public event _DPegoEvents_YAxisAnnotHotSpotEventHandler YAxisAnnotHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.p += value;
+                this._YAxisAnnotHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.p -= value;
+                this._YAxisAnnotHotSpotEvent -= value;
             }
         }
         
         public event _DPegoEvents_XAxisAnnotHotSpotEventHandler XAxisAnnotHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.q += value;
+                this._XAxisAnnotHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.q -= value;
+                this._XAxisAnnotHotSpotEvent -= value;
             }
         }
         
         public event _DPegoEvents_GraphAnnotHotSpotEventHandler GraphAnnotHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.r += value;
+                this._GraphAnnotHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.r -= value;
+                this._GraphAnnotHotSpotEvent -= value;
             }
         }
         
         public event EventHandler CursorMoved {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.s += value;
+                this._CursorMovedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.s -= value;
+                this._CursorMovedEvent -= value;
             }
         }
         
         public event _DPegoEvents_DataHotSpotEventHandler DataHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.t += value;
+                this._DataHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.t -= value;
+                this._DataHotSpotEvent -= value;
             }
         }
         
         public event _DPegoEvents_TableHotSpotEventHandler TableHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.u += value;
+                this._TableHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.u -= value;
+                this._TableHotSpotEvent -= value;
             }
         }
         
         public event _DPegoEvents_GraphHotSpotEventHandler GraphHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.v += value;
+                this._GraphHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.v -= value;
+                this._GraphHotSpotEvent -= value;
             }
         }
         
         public event _DPegoEvents_PointHotSpotEventHandler PointHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.w += value;
+                this._PointHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.w -= value;
+                this._PointHotSpotEvent -= value;
             }
         }
         
         public event _DPegoEvents_SubsetHotSpotEventHandler SubsetHotSpot {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.z += value;
+                this._SubsetHotSpotEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.z -= value;
+                this._SubsetHotSpotEvent -= value;
             }
         }
         
         public event EventHandler ParamUpdate {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.aa += value;
+                this._ParamUpdateEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.aa -= value;
+                this._ParamUpdateEvent -= value;
             }
         }
         
         public event _DPegoEvents_VertScrollEventHandler VertScroll {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ab += value;
+                this._VertScrollEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ab -= value;
+                this._VertScrollEvent -= value;
             }
         }
 

@@ -954,21 +954,23 @@ namespace AxPegoLib
         public event _DPegoEvents_MouseUpEventHandler MouseUpEvent
         {
             // Synchronized makes add and remove lock on this instance, so concurrent subscribe and
-            // unsubscribe calls cannot lose a handler while the delegate field a is being
-            // combined.
+            // unsubscribe calls cannot lose a handler while the delegate field _MouseUpEvent is
+            // being combined.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                // The handler is only stored in a. Raising it depends on whatever code invokes a,
-                // and subscribing to this event does not by itself cause any notification.
-                a += value;
+                // The handler is only stored in _MouseUpEvent. Raising it depends on whatever code
+                // invokes _MouseUpEvent, and subscribing to this event does not by itself cause any
+                // notification.
+                _MouseUpEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                // Removing a handler that was never added leaves a unchanged. Removing the last
-                // handler sets a to null, so any code raising it must check for null.
-                a -= value;
+                // Removing a handler that was never added leaves _MouseUpEvent unchanged. Removing
+                // the last handler sets _MouseUpEvent to null, so any code raising it must check
+                // for null.
+                _MouseUpEvent -= value;
             }
         }
 
@@ -977,19 +979,19 @@ namespace AxPegoLib
 
         public event _DPegoEvents_MouseMoveEventHandler MouseMoveEvent
         {
-            // The same instance lock guards b as guards a, so MouseUp and MouseMove subscriptions
-            // serialize against each other as well.
+            // The same instance lock guards _MouseMoveEvent as guards _MouseUpEvent, so MouseUp
+            // and MouseMove subscriptions serialize against each other as well.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                // The handler is only combined into b. As with a, b is null until the first add
-                // and returns to null after the last remove.
-                b += value;
+                // The handler is only combined into _MouseMoveEvent. As with _MouseUpEvent, it is
+                // null until the first add and returns to null after the last remove.
+                _MouseMoveEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                b -= value;
+                _MouseMoveEvent -= value;
             }
         }
     }

@@ -42,22 +42,22 @@ namespace AxPegoLib {
         private _DPegoEvents_KeyDownEventHandler _KeyDownEvent;
         private EventHandler _DblClickEvent;
         private EventHandler _ClickEvent;
-        private EventHandler _BackClickEvent;
+        private EventHandler _PreCursorMoveEvent;
         private _DPegoEvents_HorzScrollEventHandler _HorzScrollEvent;
-        private EventHandler _ValidationErrorEvent;
-        private EventHandler _AfterMagnifyEvent;
+        private EventHandler _ZoomOutEvent;
+        private EventHandler _ZoomInEvent;
         private _DPegoEvents_VertLineAnnotHotSpotEventHandler _VertLineAnnotHotSpotEvent;
         private _DPegoEvents_HorzLineAnnotHotSpotEventHandler _HorzLineAnnotHotSpotEvent;
         private _DPegoEvents_YAxisAnnotHotSpotEventHandler _YAxisAnnotHotSpotEvent;
         private _DPegoEvents_XAxisAnnotHotSpotEventHandler _XAxisAnnotHotSpotEvent;
         private _DPegoEvents_GraphAnnotHotSpotEventHandler _GraphAnnotHotSpotEvent;
-        private EventHandler _DeskHotSpotEvent;
+        private EventHandler _CursorMovedEvent;
         private _DPegoEvents_DataHotSpotEventHandler _DataHotSpotEvent;
         private _DPegoEvents_TableHotSpotEventHandler _TableHotSpotEvent;
         private _DPegoEvents_GraphHotSpotEventHandler _GraphHotSpotEvent;
         private _DPegoEvents_PointHotSpotEventHandler _PointHotSpotEvent;
         private _DPegoEvents_SubsetHotSpotEventHandler _SubsetHotSpotEvent;
-        private EventHandler _OnUpdateEvent;
+        private EventHandler _ParamUpdateEvent;
         private _DPegoEvents_VertScrollEventHandler _VertScrollEvent;
         
         /// <summary>

@@ -14,6 +14,163 @@ namespace PegoLib {
     public interface _DPego {
         
         /// <summary>
+        /// Plain properties: one line each, the DispId equal to the wrapper's. Colours are OLE_COLOR
+        /// values (0x00BBGGRR) carried as uint, as in the indexed colour properties below.
+        /// </summary>
+        [DispId(1)] int hObject { get; set; }
+        [DispId(2)] eViewingStyle ViewingStyle { get; set; }
+        [DispId(3)] bool PrepareImages { get; set; }
+        [DispId(4)] uint GraphForeColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(5)] uint GraphBackColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(6)] uint TableForeColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(7)] uint TableBackColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(8)] uint DeskColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(9)] uint TextColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(10)] uint ShadowColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(11)] string MainTitle { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(12)] string SubTitle { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(13)] short Subsets { get; set; }
+        [DispId(14)] short Points { get; set; }
+        [DispId(15)] eDataPrecision DataPrecision { get; set; }
+        [DispId(16)] bool AllowCustomization { get; set; }
+        [DispId(17)] bool AllowExporting { get; set; }
+        [DispId(18)] bool AllowMaximization { get; set; }
+        [DispId(19)] bool AllowPopup { get; set; }
+        [DispId(20)] bool AllowUserInterface { get; set; }
+        [DispId(21)] eFontSize FontSize { get; set; }
+        [DispId(22)] string MainTitleFont { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(23)] bool MainTitleBold { get; set; }
+        [DispId(24)] bool MainTitleItalic { get; set; }
+        [DispId(25)] bool MainTitleUnderline { get; set; }
+        [DispId(26)] string SubTitleFont { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(27)] bool SubTitleBold { get; set; }
+        [DispId(28)] bool SubTitleItalic { get; set; }
+        [DispId(29)] bool SubTitleUnderline { get; set; }
+        [DispId(30)] string LabelFont { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(31)] bool LabelBold { get; set; }
+        [DispId(32)] bool LabelItalic { get; set; }
+        [DispId(33)] bool LabelUnderline { get; set; }
+        [DispId(34)] string TableFont { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(35)] string XAxisLabel { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(36)] string YAxisLabel { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(76)] eManualScaleControl ManualScaleControlRY { get; set; }
+        [DispId(77)] double ManualMinRY { get; set; }
+        [DispId(78)] double ManualMaxRY { get; set; }
+        [DispId(79)] bool AllowPlotCustomization { get; set; }
+        [DispId(80)] bool AllowHistogram { get; set; }
+        [DispId(81)] bool AllowBestFitCurve { get; set; }
+        [DispId(82)] bool AllowSpline { get; set; }
+        [DispId(83)] bool NegativeFromXAxis { get; set; }
+        [DispId(84)] bool ManualYAxisTicknLine { get; set; }
+        [DispId(85)] bool ManualRYAxisTicknLine { get; set; }
+        [DispId(86)] bool NoRandomPointsToGraph { get; set; }
+        [DispId(87)] eSpecificPlotMode SpecificPlotMode { get; set; }
+        [DispId(88)] ePointSize PointSize { get; set; }
+        [DispId(89)] eBestFitDegree BestFitDegree { get; set; }
+        [DispId(90)] eCurveGranularity CurveGranularity { get; set; }
+        [DispId(91)] short TargetPointsToTable { get; set; }
+        [DispId(92)] short AltFreqThreshold { get; set; }
+        [DispId(93)] short MaxPointsToGraph { get; set; }
+        [DispId(94)] double ManualYAxisTick { get; set; }
+        [DispId(95)] double ManualYAxisLine { get; set; }
+        [DispId(96)] double ManualRYAxisTick { get; set; }
+        [DispId(97)] double ManualRYAxisLine { get; set; }
+        [DispId(98)] double NullDataValue { get; set; }
+        [DispId(99)] double ManualStackedMaxY { get; set; }
+        [DispId(100)] string ManualMaxPointLabel { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(101)] string ManualMaxDataString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(102)] bool AllowLine { get; set; }
+        [DispId(103)] bool AllowBar { get; set; }
+        [DispId(104)] bool AllowPoint { get; set; }
+        [DispId(105)] bool AllowArea { get; set; }
+        [DispId(106)] bool AllowBestFitLine { get; set; }
+        [DispId(107)] eAllowZooming AllowZooming { get; set; }
+        [DispId(108)] bool ForceRightYAxis { get; set; }
+        [DispId(109)] bool AllowBestFitCurveII { get; set; }
+        [DispId(110)] bool AllowBestFitLineII { get; set; }
+        [DispId(111)] bool AllowPointsPlusLine { get; set; }
+        [DispId(112)] bool AllowPointsPlusSpline { get; set; }
+        [DispId(113)] bool AppendToEnd { get; set; }
+        [DispId(114)] eSymbolFrequency SymbolFrequency { get; set; }
+        [DispId(115)] short PEactions { get; set; }
+        [DispId(116)] short PEnarg1 { get; set; }
+        [DispId(117)] short PEnarg2 { get; set; }
+        [DispId(118)] string PEstrarg1 { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(145)] eCursorMode CursorMode { get; set; }
+        [DispId(146)] short CursorSubset { get; set; }
+        [DispId(147)] short CursorPoint { get; set; }
+        [DispId(148)] eCursorPromptStyle CursorPromptStyle { get; set; }
+        [DispId(149)] bool CursorPromptTracking { get; set; }
+        [DispId(150)] bool MouseCursorControl { get; set; }
+        [DispId(151)] bool ShowAnnotations { get; set; }
+        [DispId(152)] bool AllowGraphAnnotHotSpots { get; set; }
+        [DispId(153)] short GraphAnnotationTextSize { get; set; }
+        [DispId(161)] bool AllowAnnotationControl { get; set; }
+        [DispId(162)] bool AnnotationsInFront { get; set; }
+        [DispId(163)] short CursorPageAmount { get; set; }
+        [DispId(164)] double LineGapThreshold { get; set; }
+        [DispId(173)] bool ShowGraphAnnotations { get; set; }
+        [DispId(174)] bool ShowXAxisAnnotations { get; set; }
+        [DispId(175)] bool ShowYAxisAnnotations { get; set; }
+        [DispId(176)] bool ShowHorzLineAnnotations { get; set; }
+        [DispId(177)] bool ShowVertLineAnnotations { get; set; }
+        [DispId(178)] bool AllowXAxisAnnotHotSpots { get; set; }
+        [DispId(179)] bool AllowYAxisAnnotHotSpots { get; set; }
+        [DispId(180)] bool AllowHorzLineAnnotHotSpots { get; set; }
+        [DispId(181)] bool AllowVertLineAnnotHotSpots { get; set; }
+        [DispId(185)] short AxesAnnotationTextSize { get; set; }
+        [DispId(186)] short LineAnnotationTextSize { get; set; }
+        [DispId(192)] eZoomInterfaceOnly ZoomInterfaceOnly { get; set; }
+        [DispId(193)] bool ZoomMode { get; set; }
+        [DispId(194)] double ZoomMinX { get; set; }
+        [DispId(195)] double ZoomMaxX { get; set; }
+        [DispId(196)] double ZoomMinY { get; set; }
+        [DispId(197)] double ZoomMaxY { get; set; }
+        [DispId(198)] bool AllowHorizontalBar { get; set; }
+        [DispId(199)] short VertScrollPos { get; set; }
+        [DispId(200)] short HorzScrollPos { get; set; }
+        [DispId(201)] bool AllowDebugOutput { get; set; }
+        [DispId(202)] bool VertOrient90Degrees { get; set; }
+        [DispId(209)] short WorkingAxis { get; set; }
+        [DispId(210)] bool LogScaleExpLabels { get; set; }
+        [DispId(211)] bool UsingYDataII { get; set; }
+        [DispId(212)] ePlottingMethodII PlottingMethodII { get; set; }
+        [DispId(213)] double BarWidth { get; set; }
+        [DispId(214)] bool YAxisOnRight { get; set; }
+        [DispId(217)] bool FocalRect { get; set; }
+        [DispId(218)] float FontSizeGlobalCntl { get; set; }
+        [DispId(219)] float FontSizeTitleCntl { get; set; }
+        [DispId(220)] bool SubsetByPoint { get; set; }
+        [DispId(221)] eShowAxis ShowYAxis { get; set; }
+        [DispId(222)] eShowAxis ShowRYAxis { get; set; }
+        [DispId(223)] eShowAxis ShowXAxis { get; set; }
+        [DispId(224)] eGridStyle GridStyle { get; set; }
+        [DispId(225)] bool InvertedYAxis { get; set; }
+        [DispId(226)] bool InvertedRYAxis { get; set; }
+        [DispId(227)] uint YAxisColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(228)] uint RYAxisColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(229)] uint XAxisColor { [return: ComAliasName("StdType.OLE_COLOR")] get; [param: ComAliasName("StdType.OLE_COLOR")] set; }
+        [DispId(230)] float FontSizeLegendCntl { get; set; }
+        [DispId(231)] short FirstPtLabelOffset { get; set; }
+        [DispId(232)] bool YAxisLongTicks { get; set; }
+        [DispId(233)] bool RYAxisLongTicks { get; set; }
+        [DispId(234)] eMultiAxesSeparators MultiAxesSeparators { get; set; }
+        [DispId(235)] short ZoomMinAxis { get; set; }
+        [DispId(236)] short ZoomMaxAxis { get; set; }
+        [DispId(238)] string LeftMargin { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(239)] string TopMargin { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(240)] string RightMargin { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(241)] string BottomMargin { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(242)] bool AllowOleExport { get; set; }
+        [DispId(243)] bool AutoScaleData { get; set; }
+        [DispId(245)] int ArrowCursor { get; set; }
+        [DispId(246)] int HandCursor { get; set; }
+        [DispId(247)] int ZoomCursor { get; set; }
+        [DispId(248)] int NoDropCursor { get; set; }
+        [DispId(-514)] bool Enabled { get; set; }
+        [DispId(-515)] int hWnd { get; set; }
+        
+        /// <summary>
         /// PreserveSig keeps the declared return value as the method's own result rather than
         /// treating it as an HRESULT to convert. The bool result is the control's success flag, so
         /// callers must check it themselves.
@@ -97,6 +254,20 @@ namespace PegoLib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [PreserveSig()]
         bool PElaunchtextexport(bool bToFile, [MarshalAs(UnmanagedType.BStr)] string szFilename);
+        
+        /// <summary>
+        /// YData takes the subset index, then the point index, and holds a float. The wrapper gives
+        /// it no DispId; 135 is one that no other member uses.
+        /// </summary>
+        [DispId(135)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        float get_YData(short subsetindex, short pointindex);
+        
+        [DispId(135)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [PreserveSig()]
+        void set_YData(short subsetindex, short pointindex, float p2);
         
         /// <summary>
         /// A getter and setter that share a DispId form one indexed COM property. The runtime
