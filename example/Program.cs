@@ -2,31 +2,11 @@
 // a Windows Forms program does, through AxPego, AxPegoArray and AxvaSpreadArray.
 using System;
 using System.Drawing;
-using System.Reflection;
-using System.Runtime.InteropServices.ComTypes;
 using AxPegoLib;
 using PegoStandIn;
 
 static class Program
 {
-	/// <summary>
-	/// What AxHost does on Windows once the control exists: the control becomes what GetOcx()
-	/// returns, the chart attaches its interfaces, and a multicaster for the chart is advised on
-	/// the control's _DPegoEvents connection point.
-	/// </summary>
-	static PegoControl Host(AxPego chart)
-	{
-		PegoControl control = new PegoControl();
-		typeof(System.Windows.Forms.AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(chart, control);
-		typeof(AxPego).GetMethod("AttachInterfaces", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chart, null);
-		Guid events = typeof(PegoLib._DPegoEvents).GUID;
-		IConnectionPoint point;
-		((IConnectionPointContainer)control).FindConnectionPoint(ref events, out point);
-		int cookie;
-		point.Advise(new AxPegoEventMulticaster(chart), out cookie);
-		return control;
-	}
-
 	static void Main()
 	{
 		AxPegoArray.AxPegoArray charts = new AxPegoArray.AxPegoArray();
@@ -35,9 +15,8 @@ static class Program
 		PegoControl[] controls = new PegoControl[2];
 		for (short i = 0; i < 2; i++)
 		{
-			AxPego chart = new AxPego();
-			controls[i] = Host(chart);
-			charts.SetIndex(chart, i);
+			controls[i] = new PegoControl();
+			charts.SetIndex(ChartHost.Host(controls[i]), i);
 		}
 
 		AxPego sales = charts[1];

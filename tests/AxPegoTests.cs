@@ -6,6 +6,9 @@ using PegoLib;
 using PegoStandIn;
 using Xunit;
 
+// Windows Forms controls are made on one thread at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class AxPegoTests
 {
 	[Fact]
