@@ -54,7 +54,7 @@ namespace AxPegoArray
 		{
 			// Anything that is not an AxPego stays false, so the Index property is offered only on
 			// charts. For charts, the base class makes the final decision.
-			bool result = default(bool);
+			bool result = false;
 			if (target is AxPegoLib.AxPego)
 			{
 				result = base.BaseCanExtend(RuntimeHelpers.GetObjectValue(target));
@@ -67,8 +67,7 @@ namespace AxPegoArray
 		/// </summary>
 		public short GetIndex(AxPegoLib.AxPego o)
 		{
-			short result = base.BaseGetIndex(o);
-			return result;
+			return base.BaseGetIndex(o);
 		}
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public void SetIndex(AxPegoLib.AxPego o, short Index)
@@ -78,8 +77,7 @@ namespace AxPegoArray
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public bool ShouldSerializeIndex(AxPegoLib.AxPego o)
 		{
-			bool result = base.BaseShouldSerializeIndex(o);
-			return result;
+			return base.BaseShouldSerializeIndex(o);
 		}
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public void ResetIndex(AxPegoLib.AxPego o)
@@ -95,8 +93,7 @@ namespace AxPegoArray
 		{
 			get
 			{
-				AxPegoLib.AxPego result = (AxPegoLib.AxPego)this.BaseGetItem(Index);
-				return result;
+				return (AxPegoLib.AxPego)this.BaseGetItem(Index);
 			}
 		}
 		#region Events
@@ -315,8 +312,7 @@ namespace AxPegoArray
 		/// </summary>
 		protected override System.Type GetControlInstanceType()
 		{
-			System.Type result = typeof(AxPegoLib.AxPego);
-			return result;
+			return typeof(AxPegoLib.AxPego);
 		}
 		/// <summary>
 		/// Runs for each chart the array takes on. A chart event is attached only if its array

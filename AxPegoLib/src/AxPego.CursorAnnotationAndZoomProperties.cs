@@ -16,15 +16,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("PEactions", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.PEactions;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("PEactions", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.PEactions = (short)value;
+                ocx.PEactions = value;
             }
         }
         
@@ -36,15 +36,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("PEnarg1", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.PEnarg1;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("PEnarg1", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.PEnarg1 = (short)value;
+                ocx.PEnarg1 = value;
             }
         }
 
@@ -56,15 +56,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("PEnarg2", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.PEnarg2;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("PEnarg2", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.PEnarg2 = (short)value;
+                ocx.PEnarg2 = value;
             }
         }
 
@@ -76,15 +76,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("PEstrarg1", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.PEstrarg1;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("PEstrarg1", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.PEstrarg1 = (string)value;
+                ocx.PEstrarg1 = value;
             }
         }
 
@@ -96,15 +96,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.CursorMode;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorMode", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.CursorMode = (eCursorMode)value;
+                ocx.CursorMode = value;
             }
         }
 
@@ -116,15 +116,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorSubset", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.CursorSubset;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorSubset", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.CursorSubset = (short)value;
+                ocx.CursorSubset = value;
             }
         }
 
@@ -136,15 +136,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorPoint", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.CursorPoint;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorPoint", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.CursorPoint = (short)value;
+                ocx.CursorPoint = value;
             }
         }
 
@@ -156,15 +156,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorPromptStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.CursorPromptStyle;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorPromptStyle", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.CursorPromptStyle = (eCursorPromptStyle)value;
+                ocx.CursorPromptStyle = value;
             }
         }
 
@@ -176,15 +176,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorPromptTracking", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.CursorPromptTracking;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorPromptTracking", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.CursorPromptTracking = (bool)value;
+                ocx.CursorPromptTracking = value;
             }
         }
 
@@ -196,15 +196,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("MouseCursorControl", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.MouseCursorControl;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("MouseCursorControl", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.MouseCursorControl = (bool)value;
+                ocx.MouseCursorControl = value;
             }
         }
 
@@ -216,15 +216,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowAnnotations", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ShowAnnotations;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowAnnotations", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ShowAnnotations = (bool)value;
+                ocx.ShowAnnotations = value;
             }
         }
 
@@ -236,15 +236,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowGraphAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AllowGraphAnnotHotSpots;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowGraphAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AllowGraphAnnotHotSpots = (bool)value;
+                ocx.AllowGraphAnnotHotSpots = value;
             }
         }
 
@@ -256,15 +256,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("GraphAnnotationTextSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.GraphAnnotationTextSize;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("GraphAnnotationTextSize", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.GraphAnnotationTextSize = (short)value;
+                ocx.GraphAnnotationTextSize = value;
             }
         }
 
@@ -276,15 +276,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowAnnotationControl", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AllowAnnotationControl;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowAnnotationControl", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AllowAnnotationControl = (bool)value;
+                ocx.AllowAnnotationControl = value;
             }
         }
 
@@ -296,15 +296,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AnnotationsInFront", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AnnotationsInFront;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AnnotationsInFront", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AnnotationsInFront = (bool)value;
+                ocx.AnnotationsInFront = value;
             }
         }
 
@@ -316,15 +316,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorPageAmount", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.CursorPageAmount;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("CursorPageAmount", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.CursorPageAmount = (short)value;
+                ocx.CursorPageAmount = value;
             }
         }
 
@@ -336,15 +336,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("LineGapThreshold", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.LineGapThreshold;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("LineGapThreshold", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.LineGapThreshold = (Double)value;
+                ocx.LineGapThreshold = value;
             }
         }
 
@@ -356,15 +356,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowGraphAnnotations", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ShowGraphAnnotations;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowGraphAnnotations", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ShowGraphAnnotations = (bool)value;
+                ocx.ShowGraphAnnotations = value;
             }
         }
 
@@ -376,15 +376,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowXAxisAnnotations", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ShowXAxisAnnotations;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowXAxisAnnotations", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ShowXAxisAnnotations = (bool)value;
+                ocx.ShowXAxisAnnotations = value;
             }
         }
 
@@ -396,15 +396,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowYAxisAnnotations", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ShowYAxisAnnotations;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowYAxisAnnotations", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ShowYAxisAnnotations = (bool)value;
+                ocx.ShowYAxisAnnotations = value;
             }
         }
 
@@ -416,15 +416,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowHorzLineAnnotations", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ShowHorzLineAnnotations;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowHorzLineAnnotations", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ShowHorzLineAnnotations = (bool)value;
+                ocx.ShowHorzLineAnnotations = value;
             }
         }
 
@@ -436,15 +436,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowVertLineAnnotations", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ShowVertLineAnnotations;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ShowVertLineAnnotations", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ShowVertLineAnnotations = (bool)value;
+                ocx.ShowVertLineAnnotations = value;
             }
         }
 
@@ -456,15 +456,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowXAxisAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AllowXAxisAnnotHotSpots;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowXAxisAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AllowXAxisAnnotHotSpots = (bool)value;
+                ocx.AllowXAxisAnnotHotSpots = value;
             }
         }
 
@@ -476,15 +476,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowYAxisAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AllowYAxisAnnotHotSpots;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowYAxisAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AllowYAxisAnnotHotSpots = (bool)value;
+                ocx.AllowYAxisAnnotHotSpots = value;
             }
         }
 
@@ -496,15 +496,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowHorzLineAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AllowHorzLineAnnotHotSpots;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowHorzLineAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AllowHorzLineAnnotHotSpots = (bool)value;
+                ocx.AllowHorzLineAnnotHotSpots = value;
             }
         }
 
@@ -516,15 +516,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowVertLineAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AllowVertLineAnnotHotSpots;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowVertLineAnnotHotSpots", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AllowVertLineAnnotHotSpots = (bool)value;
+                ocx.AllowVertLineAnnotHotSpots = value;
             }
         }
 
@@ -536,15 +536,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AxesAnnotationTextSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AxesAnnotationTextSize;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AxesAnnotationTextSize", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AxesAnnotationTextSize = (short)value;
+                ocx.AxesAnnotationTextSize = value;
             }
         }
 
@@ -556,15 +556,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("LineAnnotationTextSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.LineAnnotationTextSize;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("LineAnnotationTextSize", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.LineAnnotationTextSize = (short)value;
+                ocx.LineAnnotationTextSize = value;
             }
         }
 
@@ -576,15 +576,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomInterfaceOnly", AxHost.ActiveXInvokeKind.PropertyGet);
                 return (eZoomInterfaceOnly) ocx.ZoomInterfaceOnly;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomInterfaceOnly", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ZoomInterfaceOnly = (PegoLib.eZoomInterfaceOnly)value;
+                ocx.ZoomInterfaceOnly = value;
             }
         }
 
@@ -596,15 +596,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ZoomMode;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMode", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ZoomMode = (bool)value;
+                ocx.ZoomMode = value;
             }
         }
 
@@ -616,15 +616,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMinX", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ZoomMinX;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMinX", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ZoomMinX = (Double)value;
+                ocx.ZoomMinX = value;
             }
         }
 
@@ -636,15 +636,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMaxX", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ZoomMaxX;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMaxX", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ZoomMaxX = (Double)value;
+                ocx.ZoomMaxX = value;
             }
         }
 
@@ -656,15 +656,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMinY", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ZoomMinY;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMinY", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ZoomMinY = (Double)value;
+                ocx.ZoomMinY = value;
             }
         }
 
@@ -676,15 +676,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMaxY", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.ZoomMaxY;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("ZoomMaxY", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ZoomMaxY = (Double)value;
+                ocx.ZoomMaxY = value;
             }
         }
 
@@ -696,15 +696,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowHorizontalBar", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AllowHorizontalBar;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowHorizontalBar", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AllowHorizontalBar = (bool)value;
+                ocx.AllowHorizontalBar = value;
             }
         }
 
@@ -716,15 +716,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("VertScrollPos", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.VertScrollPos;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("VertScrollPos", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.VertScrollPos = (short)value;
+                ocx.VertScrollPos = value;
             }
         }
 
@@ -736,15 +736,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("HorzScrollPos", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.HorzScrollPos;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("HorzScrollPos", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.HorzScrollPos = (short)value;
+                ocx.HorzScrollPos = value;
             }
         }
 
@@ -756,15 +756,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowDebugOutput", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.AllowDebugOutput;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("AllowDebugOutput", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.AllowDebugOutput = (bool)value;
+                ocx.AllowDebugOutput = value;
             }
         }
 
@@ -776,15 +776,15 @@ namespace AxPegoLib {
         {
             get
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("VertOrient90Degrees", AxHost.ActiveXInvokeKind.PropertyGet);
                 return ocx.VertOrient90Degrees;
             }
             set
             {
-                if ((object) ocx == null) 
+                if (ocx == null) 
                     throw new AxHost.InvalidActiveXStateException("VertOrient90Degrees", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.VertOrient90Degrees = (bool)value;
+                ocx.VertOrient90Degrees = value;
             }
         }
     }

@@ -313,8 +313,7 @@ namespace AxvaSpreadArray
 		/// </summary>
 		public short GetIndex(AxvaSpread o)
 		{
-			short result = BaseGetIndex(o);
-			return result;
+			return BaseGetIndex(o);
 		}
 		/// <summary>
 		/// Setter half of the provided "Index" property, called by designer-generated code. It is
@@ -332,8 +331,7 @@ namespace AxvaSpreadArray
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		public bool ShouldSerializeIndex(AxvaSpread o)
 		{
-			bool result = BaseShouldSerializeIndex(o);
-			return result;
+			return BaseShouldSerializeIndex(o);
 		}
 		/// <summary>
 		/// The designer calls Reset + property-name when the Index is reset in the property grid.
@@ -354,8 +352,7 @@ namespace AxvaSpreadArray
 				// The cast throws InvalidCastException if the base returns anything other than an
 				// AxvaSpread. It stays in step with GetControlInstanceType, which names the same
 				// type.
-				AxvaSpread result = (AxvaSpread) BaseGetItem(Index);
-				return result;
+				return (AxvaSpread) BaseGetItem(Index);
 			}
 		}
         /// <summary>
@@ -364,8 +361,7 @@ namespace AxvaSpreadArray
         /// </summary>
         protected override System.Type GetControlInstanceType()
         {
-            System.Type result = typeof(AxvaSpread);
-            return result;
+            return typeof(AxvaSpread);
         }
         /// <summary>
         /// Subscribes this array to one grid's events. A grid event is wired only if this array

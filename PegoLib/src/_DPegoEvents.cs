@@ -7,11 +7,11 @@ namespace PegoLib
     
     
     /// <summary>
-    /// Dispatch-only event interface (InterfaceType 2 is InterfaceIsIDispatch): the control raises
-    /// each event by DispId, so the DispId values must match the control's type library while
-    /// method order and names carry no meaning.
+    /// Dispatch-only event interface: the control raises each event by DispId, so the DispId
+    /// values must match the control's type library while method order and names carry no
+    /// meaning.
     /// </summary>
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("9EB08FE2-260D-101C-AA69-0040052BC4EA")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _DPegoEvents
