@@ -57,7 +57,7 @@ namespace AxPegoArray
 			bool result = false;
 			if (target is AxPegoLib.AxPego)
 			{
-				result = base.BaseCanExtend(RuntimeHelpers.GetObjectValue(target));
+				result = base.BaseCanExtend(target);
 			}
 			return result;
 		}
@@ -325,7 +325,7 @@ namespace AxPegoArray
 			AxPegoLib.AxPego ctl;
 			ctl = (AxPegoLib.AxPego)o;
 			// The base class wiring runs before the chart-specific events below.
-			base.HookUpControlEvents(RuntimeHelpers.GetObjectValue(o));
+			base.HookUpControlEvents(o);
 			// Each test below skips attaching when nobody listens. Charts with no subscribers then
 			// do not call into this class at all.
 			if (VertScrollEvent != null)
@@ -443,137 +443,136 @@ namespace AxPegoArray
 		{
 			if (VertScrollEvent != null)
 			{
-				// GetObjectValue returns reference types unchanged, so the sender is the chart
-				// itself. Only a boxed value type would be copied. The event object e is passed on
-				// as the same instance, so a value a subscriber writes into it is the value the
-				// chart's wrapper sees afterwards.
-				VertScrollEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				// The sender is the chart itself, and the event object e is passed on as the same
+				// instance, so a value a subscriber writes into it is the value the chart's wrapper
+				// sees afterwards.
+				VertScrollEvent(sender, e);
 			}
 		}
 		private void HandleParamUpdate(object sender, System.EventArgs e)
 		{
 			if (ParamUpdateEvent != null)
 			{
-				ParamUpdateEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				ParamUpdateEvent(sender, e);
 			}
 		}
 		private void HandleSubsetHotSpot(object sender, AxPegoLib._DPegoEvents_SubsetHotSpotEvent e)
 		{
 			if (SubsetHotSpotEvent != null)
 			{
-				SubsetHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				SubsetHotSpotEvent(sender, e);
 			}
 		}
 		private void HandlePointHotSpot(object sender, AxPegoLib._DPegoEvents_PointHotSpotEvent e)
 		{
 			if (PointHotSpotEvent != null)
 			{
-				PointHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				PointHotSpotEvent(sender, e);
 			}
 		}
 		private void HandleGraphHotSpot(object sender, AxPegoLib._DPegoEvents_GraphHotSpotEvent e)
 		{
 			if (GraphHotSpotEvent != null)
 			{
-				GraphHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				GraphHotSpotEvent(sender, e);
 			}
 		}
 		private void HandleTableHotSpot(object sender, AxPegoLib._DPegoEvents_TableHotSpotEvent e)
 		{
 			if (TableHotSpotEvent != null)
 			{
-				TableHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				TableHotSpotEvent(sender, e);
 			}
 		}
 		private void HandleDataHotSpot(object sender, AxPegoLib._DPegoEvents_DataHotSpotEvent e)
 		{
 			if (DataHotSpotEvent != null)
 			{
-				DataHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				DataHotSpotEvent(sender, e);
 			}
 		}
 		private void HandleCursorMoved(object sender, System.EventArgs e)
 		{
 			if (CursorMovedEvent != null)
 			{
-				CursorMovedEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				CursorMovedEvent(sender, e);
 			}
 		}
 		private void HandleGraphAnnotHotSpot(object sender, AxPegoLib._DPegoEvents_GraphAnnotHotSpotEvent e)
 		{
 			if (GraphAnnotHotSpotEvent != null)
 			{
-				GraphAnnotHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				GraphAnnotHotSpotEvent(sender, e);
 			}
 		}
 		private void HandleXAxisAnnotHotSpot(object sender, AxPegoLib._DPegoEvents_XAxisAnnotHotSpotEvent e)
 		{
 			if (XAxisAnnotHotSpotEvent != null)
 			{
-				XAxisAnnotHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				XAxisAnnotHotSpotEvent(sender, e);
 			}
 		}
 		private void HandleYAxisAnnotHotSpot(object sender, AxPegoLib._DPegoEvents_YAxisAnnotHotSpotEvent e)
 		{
 			if (YAxisAnnotHotSpotEvent != null)
 			{
-				YAxisAnnotHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				YAxisAnnotHotSpotEvent(sender, e);
 			}
 		}
 		private void HandleHorzLineAnnotHotSpot(object sender, AxPegoLib._DPegoEvents_HorzLineAnnotHotSpotEvent e)
 		{
 			if (HorzLineAnnotHotSpotEvent != null)
 			{
-				HorzLineAnnotHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				HorzLineAnnotHotSpotEvent(sender, e);
 			}
 		}
 		private void HandleVertLineAnnotHotSpot(object sender, AxPegoLib._DPegoEvents_VertLineAnnotHotSpotEvent e)
 		{
 			if (VertLineAnnotHotSpotEvent != null)
 			{
-				VertLineAnnotHotSpotEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				VertLineAnnotHotSpotEvent(sender, e);
 			}
 		}
 		private void HandleZoomIn(object sender, System.EventArgs e)
 		{
 			if (ZoomInEvent != null)
 			{
-				ZoomInEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				ZoomInEvent(sender, e);
 			}
 		}
 		private void HandleZoomOut(object sender, System.EventArgs e)
 		{
 			if (ZoomOutEvent != null)
 			{
-				ZoomOutEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				ZoomOutEvent(sender, e);
 			}
 		}
 		private void HandleHorzScroll(object sender, AxPegoLib._DPegoEvents_HorzScrollEvent e)
 		{
 			if (HorzScrollEvent != null)
 			{
-				HorzScrollEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				HorzScrollEvent(sender, e);
 			}
 		}
 		private void HandlePreCursorMove(object sender, System.EventArgs e)
 		{
 			if (PreCursorMoveEvent != null)
 			{
-				PreCursorMoveEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				PreCursorMoveEvent(sender, e);
 			}
 		}
 		private void HandleClickEvent(object sender, System.EventArgs e)
 		{
 			if (ClickEventEvent != null)
 			{
-				ClickEventEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				ClickEventEvent(sender, e);
 			}
 		}
 		private void HandleDblClick(object sender, System.EventArgs e)
 		{
 			if (DblClickEvent != null)
 			{
-				DblClickEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				DblClickEvent(sender, e);
 			}
 		}
 		/// <summary>
@@ -584,28 +583,28 @@ namespace AxPegoArray
 		{
 			if (KeyDownEventEvent != null)
 			{
-				KeyDownEventEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				KeyDownEventEvent(sender, e);
 			}
 		}
 		private void HandleKeyPressEvent(object sender, AxPegoLib._DPegoEvents_KeyPressEvent e)
 		{
 			if (KeyPressEventEvent != null)
 			{
-				KeyPressEventEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				KeyPressEventEvent(sender, e);
 			}
 		}
 		private void HandleKeyUpEvent(object sender, AxPegoLib._DPegoEvents_KeyUpEvent e)
 		{
 			if (KeyUpEventEvent != null)
 			{
-				KeyUpEventEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				KeyUpEventEvent(sender, e);
 			}
 		}
 		private void HandleMouseDownEvent(object sender, AxPegoLib._DPegoEvents_MouseDownEvent e)
 		{
 			if (MouseDownEventEvent != null)
 			{
-				MouseDownEventEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				MouseDownEventEvent(sender, e);
 			}
 		}
 		/// <summary>
@@ -616,14 +615,14 @@ namespace AxPegoArray
 		{
 			if (MouseMoveEventEvent != null)
 			{
-				MouseMoveEventEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				MouseMoveEventEvent(sender, e);
 			}
 		}
 		private void HandleMouseUpEvent(object sender, AxPegoLib._DPegoEvents_MouseUpEvent e)
 		{
 			if (MouseUpEventEvent != null)
 			{
-				MouseUpEventEvent(RuntimeHelpers.GetObjectValue(sender), e);
+				MouseUpEventEvent(sender, e);
 			}
 		}
 		#endregion
