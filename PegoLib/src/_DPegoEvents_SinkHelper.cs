@@ -49,23 +49,23 @@ namespace PegoLib {
         /// event at any time without a null check elsewhere. With no handler the call returns
         /// quietly and the ref values go back to the control unchanged.
         /// </summary>
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, X, Y);
                 return;
             }
         }
         
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, X, Y);
                 return;
             }
         }
         
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int X, int Y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, X, Y);
                 return;
             }
         }
@@ -74,9 +74,9 @@ namespace PegoLib {
         /// The ref parameter is forwarded by reference, so a change the handler makes to the key
         /// code reaches the control when this call returns.
         /// </summary>
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short KeyCode, short Shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, Shift);
                 return;
             }
         }
@@ -85,16 +85,16 @@ namespace PegoLib {
         /// As with KeyUp, the key character passes through by reference, so the handler's change
         /// goes back to the control.
         /// </summary>
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short KeyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref KeyAscii);
                 return;
             }
         }
         
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short KeyCode, short Shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, Shift);
                 return;
             }
         }
@@ -124,9 +124,9 @@ namespace PegoLib {
         /// Both scroll values are forwarded by reference, letting the handler's edits reach the
         /// control.
         /// </summary>
-        public void HorzScroll(ref short a, ref short b) {
+        public void HorzScroll(ref short SBCode, ref short SBPos) {
             if ((this.m_HorzScrollDelegate != null)) {
-                this.m_HorzScrollDelegate(ref a, ref b);
+                this.m_HorzScrollDelegate(ref SBCode, ref SBPos);
                 return;
             }
         }
@@ -149,37 +149,37 @@ namespace PegoLib {
         /// The first argument is the double-click flag from the event signature; the second is the
         /// annotation index. Both stay by reference end to end.
         /// </summary>
-        public void VertLineAnnotHotSpot(ref short a, ref short b) {
+        public void VertLineAnnotHotSpot(ref short DblClk, ref short nIndex) {
             if ((this.m_VertLineAnnotHotSpotDelegate != null)) {
-                this.m_VertLineAnnotHotSpotDelegate(ref a, ref b);
+                this.m_VertLineAnnotHotSpotDelegate(ref DblClk, ref nIndex);
                 return;
             }
         }
         
-        public void HorzLineAnnotHotSpot(ref short a, ref short b) {
+        public void HorzLineAnnotHotSpot(ref short DblClk, ref short nIndex) {
             if ((this.m_HorzLineAnnotHotSpotDelegate != null)) {
-                this.m_HorzLineAnnotHotSpotDelegate(ref a, ref b);
+                this.m_HorzLineAnnotHotSpotDelegate(ref DblClk, ref nIndex);
                 return;
             }
         }
         
-        public void YAxisAnnotHotSpot(ref short a, ref short b) {
+        public void YAxisAnnotHotSpot(ref short DblClk, ref short nIndex) {
             if ((this.m_YAxisAnnotHotSpotDelegate != null)) {
-                this.m_YAxisAnnotHotSpotDelegate(ref a, ref b);
+                this.m_YAxisAnnotHotSpotDelegate(ref DblClk, ref nIndex);
                 return;
             }
         }
         
-        public void XAxisAnnotHotSpot(ref short a, ref short b) {
+        public void XAxisAnnotHotSpot(ref short DblClk, ref short nIndex) {
             if ((this.m_XAxisAnnotHotSpotDelegate != null)) {
-                this.m_XAxisAnnotHotSpotDelegate(ref a, ref b);
+                this.m_XAxisAnnotHotSpotDelegate(ref DblClk, ref nIndex);
                 return;
             }
         }
         
-        public void GraphAnnotHotSpot(ref short a, ref short b) {
+        public void GraphAnnotHotSpot(ref short DblClk, ref short nIndex) {
             if ((this.m_GraphAnnotHotSpotDelegate != null)) {
-                this.m_GraphAnnotHotSpotDelegate(ref a, ref b);
+                this.m_GraphAnnotHotSpotDelegate(ref DblClk, ref nIndex);
                 return;
             }
         }
@@ -195,16 +195,16 @@ namespace PegoLib {
         /// Arguments come in the control's order, double-click flag, subset index, point index, and
         /// are passed on unchanged in position.
         /// </summary>
-        public void DataHotSpot(ref short a, ref short b, ref short c) {
+        public void DataHotSpot(ref short DblClk, ref short subsetindex, ref short pointindex) {
             if ((this.m_DataHotSpotDelegate != null)) {
-                this.m_DataHotSpotDelegate(ref a, ref b, ref c);
+                this.m_DataHotSpotDelegate(ref DblClk, ref subsetindex, ref pointindex);
                 return;
             }
         }
         
-        public void TableHotSpot(ref short a, ref short b, ref short c) {
+        public void TableHotSpot(ref short DblClk, ref short subsetindex, ref short pointindex) {
             if ((this.m_TableHotSpotDelegate != null)) {
-                this.m_TableHotSpotDelegate(ref a, ref b, ref c);
+                this.m_TableHotSpotDelegate(ref DblClk, ref subsetindex, ref pointindex);
                 return;
             }
         }
@@ -213,23 +213,23 @@ namespace PegoLib {
         /// The two doubles are data-space coordinates. They are forwarded by reference, so a
         /// handler could change what the control receives back.
         /// </summary>
-        public void GraphHotSpot(ref short a, ref short b, ref double c, ref double d) {
+        public void GraphHotSpot(ref short DblClk, ref short nAxis, ref double Xval, ref double Yval) {
             if ((this.m_GraphHotSpotDelegate != null)) {
-                this.m_GraphHotSpotDelegate(ref a, ref b, ref c, ref d);
+                this.m_GraphHotSpotDelegate(ref DblClk, ref nAxis, ref Xval, ref Yval);
                 return;
             }
         }
         
-        public void PointHotSpot(ref short a, ref short b) {
+        public void PointHotSpot(ref short DblClk, ref short pointindex) {
             if ((this.m_PointHotSpotDelegate != null)) {
-                this.m_PointHotSpotDelegate(ref a, ref b);
+                this.m_PointHotSpotDelegate(ref DblClk, ref pointindex);
                 return;
             }
         }
         
-        public void SubsetHotSpot(ref short a, ref short b) {
+        public void SubsetHotSpot(ref short DblClk, ref short subsetindex) {
             if ((this.m_SubsetHotSpotDelegate != null)) {
-                this.m_SubsetHotSpotDelegate(ref a, ref b);
+                this.m_SubsetHotSpotDelegate(ref DblClk, ref subsetindex);
                 return;
             }
         }
@@ -241,9 +241,9 @@ namespace PegoLib {
             }
         }
         
-        public void VertScroll(ref short a, ref short b) {
+        public void VertScroll(ref short SBCode, ref short SBPos) {
             if ((this.m_VertScrollDelegate != null)) {
-                this.m_VertScrollDelegate(ref a, ref b);
+                this.m_VertScrollDelegate(ref SBCode, ref SBPos);
                 return;
             }
         }
